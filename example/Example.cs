@@ -9,7 +9,7 @@ static class Example
 	{
 		Application.levelLoader = Load;
 		Load(0);
-		Console.WriteLine($"cursor visible {Cursor.visible}, lockstate {Cursor.lockstate}");
+		Console.WriteLine($"cursor visible {Cursor.visible}, lockState {Cursor.lockState}");
 		foreach (var arg in args)
 		{
 			Input.released = arg.Split(' ');
@@ -22,9 +22,8 @@ static class Example
 	static void Load (int level)
 	{
 		var bullet = new GameObject(new Rigidbody(), new BulletBehaviour());
-		var shooting = new Shooting { bulletPrefab = bullet, bulletSpawnpoint = new() };
 		GameObject.scene.Clear();
-		GameObject.scene.Add(new GameObject(shooting, new HideCursor(), new Quit(), new Reset()));
+		GameObject.scene.Add(new GameObject(new Shooting { bulletPrefab = bullet, bulletSpawnpoint = new() }, new HideCursor(), new Quit(), new Reset()));
 		Call("Start");
 	}
 

@@ -9,8 +9,8 @@ public class HideCursor : MonoBehaviour
 	public virtual void Start ()
 	{
 		Cursor.visible = false;
-		// Sets the "lockstate" property on Cursor by name at runtime, not through a compiled
+		// Sets the "lockState" property on Cursor by name at runtime, not through a compiled
 		// member.
-		Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(Cursor), "lockstate", false);
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(typeof(Cursor), "lockState", CursorLockMode.Locked);
 	}
 }

@@ -57,10 +57,12 @@ namespace UnityEngine
 		public static bool GetButtonUp (string name) => released.Contains(name);
 	}
 
+	public enum CursorLockMode { None, Locked }
+
 	public static class Cursor
 	{
-		public static bool visible { get; set; } = true;
-		public static bool lockstate { get; set; } = true;
+		public static bool visible = true;
+		public static CursorLockMode lockState { get; set; }
 	}
 
 	public static class Application
